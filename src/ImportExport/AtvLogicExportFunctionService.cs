@@ -1,0 +1,57 @@
+using System;
+
+using ArchitectureLayer.Architecture;
+
+using DD.SysDev.Device;
+
+using AtvLogicComFmk;
+
+namespace AtvLogicFunctionsFmkHmi.Functions.ImportExport
+{
+    /// <summary>
+    /// Fonction de service d'export de fichier.
+    /// </summary>
+    public class AtvLogicExportFunctionService : FunctionService
+    {
+        #region CONSTANTS
+
+        private const String AtvLogicBrickNotNullMessage = "The AtvLogic brick does not exist";
+
+        private const String ComFmkNotNullMessage = "The ComFmk does not exist, the AtvLogic brick is not initialized";
+
+        /// <summary>
+        /// Path under which ExecuteFunction resolves the AtvLogic brick on every call.
+        /// </summary>
+        private const String AtvLogicBrickPath = "ATV32#DEV#Drive#AtvLogicComFmkmodule.AtvLogicComFmkBrick";
+
+        /// <summary>
+        /// Doubles as the command id sent to the manager. Keep it equal to ServiceIdConstant so
+        /// registration and command match.
+        /// </summary>
+        public const String FunctionModelIdConstant = "AtvLogicExportFunctionService";
+
+        public const String ServiceIdConstant = "AtvLogicExportFunctionService";
+
+        #endregion
+
+        #region CONSTRUCTORS
+
+        public AtvLogicExportFunctionService(IArchitectureElement serviceOwner) : base(FunctionModelIdConstant, ServiceIdConstant, serviceOwner)
+        {
+        } // End of AtvLogicExportFunctionService
+
+        #endregion
+
+        #region PROTECTED
+
+        /// <summary>
+        /// Returns the manager's Boolean result for the file export unchanged.
+        /// </summary>
+        protected override Boolean ExecuteFunction()
+        {
+            return kernel.ElementsProvider.GetElement<AtvLogicComFmkBrick>(AtvLogicBrickPath).ComFmkManager.ExecuteCommandMenu(FunctionModelIdConstant);
+        }
+
+        #endregion
+    }
+}

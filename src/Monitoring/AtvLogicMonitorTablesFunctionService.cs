@@ -1,0 +1,57 @@
+using System;
+
+using ArchitectureLayer.Architecture;
+
+using DD.SysDev.Device;
+
+using AtvLogicComFmk;
+
+namespace AtvLogicFunctionsFmkHmi.Functions.Monitoring
+{
+    /// <summary>
+    /// Fonction de service de contextualisation tables monitoring.
+    /// </summary>
+    public class AtvLogicMonitorTablesFunctionService : FunctionService
+    {
+        #region CONSTANTS
+
+        private const String AtvLogicBrickNotNullMessage = "The AtvLogic brick does not exist";
+
+        private const String ComFmkNotNullMessage = "The ComFmk does not exist, the AtvLogic brick is not initialized";
+
+        /// <summary>
+        /// Path under which ExecuteFunction resolves the AtvLogic brick on every call.
+        /// </summary>
+        private const String AtvLogicBrickPath = "ATV32#DEV#Drive#AtvLogicComFmkmodule.AtvLogicComFmkBrick";
+
+        /// <summary>
+        /// Sent as the command id. It is the same string as ServiceIdConstant, and both are passed
+        /// to the base constructor.
+        /// </summary>
+        public const String FunctionModelIdConstant = "AtvLogicMonitorTablesFunctionService";
+
+        public const String ServiceIdConstant = "AtvLogicMonitorTablesFunctionService";
+
+        #endregion
+
+        #region CONSTRUCTORS
+
+        public AtvLogicMonitorTablesFunctionService(IArchitectureElement serviceOwner) : base(FunctionModelIdConstant, ServiceIdConstant, serviceOwner)
+        {
+        } // End of AtvLogicMonitorTablesFunctionService
+
+        #endregion
+
+        #region PROTECTED
+
+        /// <summary>
+        /// Returns the manager's Boolean result for the monitoring-tables command unchanged.
+        /// </summary>
+        protected override Boolean ExecuteFunction()
+        {
+            return kernel.ElementsProvider.GetElement<AtvLogicComFmkBrick>(AtvLogicBrickPath).ComFmkManager.ExecuteCommandMenu(FunctionModelIdConstant);
+        }
+
+        #endregion
+    }
+}
