@@ -54,7 +54,7 @@ namespace AtvLogicFunctionsFmkHmi.Functions
 
         #endregion
 
-        #region PROTEC
+        #region PROTECTED
 
         /// <summary>
         /// Forwards the configuration command to the ComFmk manager of the AtvLogic brick and

@@ -59,7 +59,7 @@ namespace AtvLogicFunctionsFmkHmi.Functions
 
         #endregion
 
-        #region PROTEC
+        #region PROTECTED
 
         /// <summary>
         /// Asks the ComFmk manager to open the preferences panel and returns its Boolean result

@@ -60,7 +60,7 @@ namespace AtvLogicFunctionsFmkHmi.Functions
 
         #endregion
 
-        #region PROTEC
+        #region PROTECTED
 
         /// <summary>
         /// Forwards the zoom command to the ComFmk manager of the AtvLogic brick and returns the

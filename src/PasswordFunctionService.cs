@@ -52,7 +52,7 @@ namespace AtvLogicFunctionsFmkHmi.Functions
 
         #endregion
 
-        #region PROTEC
+        #region PROTECTED
 
         /// <summary>
         /// Returns the ComFmk manager's Boolean result for the password command unchanged.
