@@ -30,6 +30,7 @@ namespace AtvLogicFunctionsFmkHmi.Functions.Atv
         public const String ServiceIdConstant = "AtvLogicAtvControlFunctionService";
 
         #endregion
+
         #region CONSTRUCTORS
 
         public AtvLogicAtvControlFunctionService(IArchitectureElement serviceOwner) : base(FunctionModelIdConstant, ServiceIdConstant, serviceOwner)

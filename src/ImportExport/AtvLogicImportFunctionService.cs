@@ -13,7 +13,7 @@ namespace AtvLogicFunctionsFmkHmi.Functions.ImportExport
     /// </summary>
     public class AtvLogicImportFunctionService : FunctionService
     {
-       #region CONSTANTS
+        #region CONSTANTS
 
         private const String AtvLogicBrickNotNullMessage = "The AtvLogic brick does not exist";
 

@@ -39,7 +39,7 @@ namespace AtvLogicFunctionsFmkHmi.Functions.Simulation
 
         public AtvLogicInitRunFunctionService(IArchitectureElement serviceOwner) : base(FunctionModelIdConstant, ServiceIdConstant, serviceOwner)
         {
-        }
+        } // End of AtvLogicInitRunFunctionService
 
         #endregion
 

@@ -13,7 +13,7 @@ namespace AtvLogicFunctionsFmkHmi.Functions.Simulation
     /// </summary>
     public class AtvLogicPowerOffFunctionService : FunctionService
     {
-     #region CONSTANTS
+        #region CONSTANTS
 
         private const String AtvLogicBrickNotNullMessage = "The AtvLogic brick does not exist";
 
