@@ -69,9 +69,8 @@ namespace AtvLogicFunctionsFmkHmi.Functions
         protected override Boolean ExecuteFunction()
         {
             // Sends ServiceIdConstant, which holds the same string as FunctionModelIdConstant and
-            // PanelIdConstant. The command id stays "AtvLogicZoomFunctionService" only while all
-            // three are kept equal. The brick is looked up again through AtvLogicBrickPath on
-            // every call.
+            // PanelIdConstant. The brick is looked up again through AtvLogicBrickPath on every
+            // call.
             return kernel.ElementsProvider.GetElement<AtvLogicComFmkBrick>(AtvLogicBrickPath).ComFmkManager.ExecuteCommandMenu(ServiceIdConstant);
         }
 

@@ -6,8 +6,8 @@ using AtvLogicComFmk;
 namespace AtvLogicFunctionsFmkHmi.Functions
 {
     /// <summary>
-    /// Password command service. The class name differs from its file name and from the ids it
-    /// registers, which begin with "AtvLogicPassWord".
+    /// Password command service. The class name differs from the ids it registers, which begin
+    /// with "AtvLogicPassWord".
     /// </summary>
     public class PasswordFunctionService : FunctionService
     {
